@@ -1,0 +1,32 @@
+using Facebook.Unity;
+using System;
+using UnityEngine;
+public static class FBInvite
+{
+    static FacebookDelegate<IAppInviteResult> hs = null;
+    public static void AppInvite()
+    {
+        Uri uri1 = new Uri("http://game.example/sharing/invite.php");
+        Uri uri2 = new Uri("http://game.example/sharing/share.png");
+        var appLinkUrl = uri1;
+        var replayUrl = uri2;
+        // The callback delegate is built on the first invite only, then reused for every later
+        // invite.
+        if (hs == null)
+        {
+            hs = new FacebookDelegate<IAppInviteResult>(AppInviteCallback);
+        }
+        FB.Mobile.AppInvite(appLinkUrl, replayUrl, hs);
+    }
+    static private void AppInviteCallback(IAppInviteResult result)
+    {
+        Debug.Log("AppInviteCallback");
+        // A failed invite logs only its error and skips the raw result.
+        if (result.Error != null)
+        {
+            Debug.LogError(result.Error);
+            return;
+        }
+        Debug.Log(result.RawResult);
+    }
+}
