@@ -6,17 +6,15 @@ public static class FBInvite
     static FacebookDelegate<IAppInviteResult> hs = null;
     public static void AppInvite()
     {
-        Uri uri1 = new Uri("http://game.example/sharing/invite.php");
-        Uri uri2 = new Uri("http://game.example/sharing/share.png");
-        var appLinkUrl = uri1;
-        var replayUrl = uri2;
+        Uri appLinkUrl = new Uri("http://game.example/sharing/invite.php");
+        Uri previewImageUrl = new Uri("http://game.example/sharing/share.png");
         // The callback delegate is built on the first invite only, then reused for every later
         // invite.
         if (hs == null)
         {
             hs = new FacebookDelegate<IAppInviteResult>(AppInviteCallback);
         }
-        FB.Mobile.AppInvite(appLinkUrl, replayUrl, hs);
+        FB.Mobile.AppInvite(appLinkUrl, previewImageUrl, hs);
     }
     static private void AppInviteCallback(IAppInviteResult result)
     {
