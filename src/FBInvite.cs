@@ -3,18 +3,18 @@ using System;
 using UnityEngine;
 public static class FBInvite
 {
-    static FacebookDelegate<IAppInviteResult> hs = null;
+    static FacebookDelegate<IAppInviteResult> inviteCallback = null;
     public static void AppInvite()
     {
         Uri appLinkUrl = new Uri("http://game.example/sharing/invite.php");
         Uri previewImageUrl = new Uri("http://game.example/sharing/share.png");
         // The callback delegate is built on the first invite only, then reused for every later
         // invite.
-        if (hs == null)
+        if (inviteCallback == null)
         {
-            hs = new FacebookDelegate<IAppInviteResult>(AppInviteCallback);
+            inviteCallback = new FacebookDelegate<IAppInviteResult>(AppInviteCallback);
         }
-        FB.Mobile.AppInvite(appLinkUrl, previewImageUrl, hs);
+        FB.Mobile.AppInvite(appLinkUrl, previewImageUrl, inviteCallback);
     }
     static private void AppInviteCallback(IAppInviteResult result)
     {
